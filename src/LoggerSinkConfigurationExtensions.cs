@@ -6,7 +6,7 @@ using Serilog.Events;
 
 using Plugin.Extension.LogEventSinks;
 
-namespace Plugin.Extension 
+namespace Plugin.Extension
 {
     public static class LoggerSinkConfigurationExtensions
     {

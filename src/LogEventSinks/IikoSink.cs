@@ -18,7 +18,7 @@ namespace Plugin.Extension.LogEventSinks
 
         public void Emit(LogEvent logEvent)
         {
-            var message =  logEvent.RenderMessage(_formatProvider);
+            var message = logEvent.RenderMessage(_formatProvider);
             if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(message, logEvent.Exception);
             else if (logEvent.Level >= LogEventLevel.Error)
